@@ -1,0 +1,42 @@
+using System;
+using System.Reflection;
+using System.Data;  
+
+namespace ELMENIX
+{
+    public class DBConnection
+    {
+        public string sDbStr;
+        public Assembly ass;
+        public string sDbConnMethod;
+        public IDbConnection GetDBConn()
+        {
+            // The connection type is created by name from the loaded assembly, so the code has no
+            // compile-time reference to the provider; an unknown type name gives null here and the
+            // next line then throws.
+            IDbConnection oCon = (IDbConnection)ass.CreateInstance(sDbConnMethod);
+            oCon.ConnectionString = sDbStr;
+            return oCon;
+        }
+    }
+    public class DBConnectionHandler
+    {
+        public static DBConnection Create(    string ip,
+                    int port,
+                    string dbUser,
+                    string dbPwd,
+                    string dbName)
+        {
+            // commandtimeout=600 lets long stored procedure calls run for up to 600 seconds;
+            // values are pasted in as they are, so a password containing ';' breaks the string.
+            String sStr = string.Format("server={0};port={1};user id={2}; password={3}; database={4};commandtimeout=600;",
+                                ip, port, dbUser, dbPwd, dbName);
+
+            string sDBConMethodName = "Npgsql";
+            string sDBConn = "Npgsql.NpgsqlConnection";
+            // Throws if the Npgsql assembly cannot be found at run time.
+            Assembly ass = Assembly.Load(sDBConMethodName);
+            return new DBConnection { sDbStr = sStr, ass = ass, sDbConnMethod = sDBConn};
+        }
+    }
+}

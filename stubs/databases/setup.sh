@@ -8,8 +8,8 @@ src=$here/../../src
 psql() { runuser -u postgres -- psql -X -q -v ON_ERROR_STOP=1 "$@"; }
 psql -d postgres <<'SQL'
 SET client_min_messages = warning;
-DROP DATABASE IF EXISTS elsanor;
-DROP DATABASE IF EXISTS nbws;
+DROP DATABASE IF EXISTS elsanor WITH (FORCE);
+DROP DATABASE IF EXISTS nbws WITH (FORCE);
 DO $$ BEGIN
     IF NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'elmenix') THEN
         CREATE ROLE elmenix LOGIN PASSWORD 'elmenix';

@@ -1,5 +1,6 @@
 // Stand-in for DbLinq, written from this project's callers (no registry serves DbLinq).
-// Makes the provider's connection from a connection string, and entities from the rows read.
+// Makes the provider's connection from a connection string, entities from the rows read, and
+// the result of a routine call.
 using System;
 using System.Collections.Generic;
 using System.Data;

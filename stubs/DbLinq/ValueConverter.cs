@@ -27,7 +27,6 @@ namespace DbLinq.Util
                     return new DateTime(ticks < 0 ? ticks + TimeSpan.TicksPerDay : ticks, DateTimeKind.Utc);
                 }
             }
-            if (type.IsEnum) return Enum.ToObject(type, value);
             return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
         }
     }

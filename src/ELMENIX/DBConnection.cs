@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Data;  
+using System.Data.Common;
 
 namespace ELMENIX
 {
@@ -28,9 +29,15 @@ namespace ELMENIX
                     string dbName)
         {
             // commandtimeout=600 lets long stored procedure calls run for up to 600 seconds;
-            // values are pasted in as they are, so a password containing ';' breaks the string.
-            String sStr = string.Format("server={0};port={1};user id={2}; password={3}; database={4};commandtimeout=600;",
-                                ip, port, dbUser, dbPwd, dbName);
+            // values are quoted by the builder, so characters such as ';' stay inside their value.
+            DbConnectionStringBuilder csb = new DbConnectionStringBuilder();
+            csb["server"] = ip;
+            csb["port"] = port;
+            csb["user id"] = dbUser;
+            csb["password"] = dbPwd;
+            csb["database"] = dbName;
+            csb["commandtimeout"] = 600;
+            String sStr = csb.ConnectionString;
 
             string sDBConMethodName = "Npgsql";
             string sDBConn = "Npgsql.NpgsqlConnection";

@@ -12,9 +12,10 @@ DROP DATABASE IF EXISTS elsanor WITH (FORCE);
 DROP DATABASE IF EXISTS nbws WITH (FORCE);
 DO $$ BEGIN
     IF NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'elmenix') THEN
-        CREATE ROLE elmenix LOGIN PASSWORD 'elmenix';
+        CREATE ROLE elmenix LOGIN;
     END IF;
 END $$;
+ALTER ROLE elmenix PASSWORD 'elmenix';
 CREATE DATABASE elsanor OWNER elmenix;
 CREATE DATABASE nbws OWNER elmenix;
 SQL

@@ -40,7 +40,7 @@ namespace ELMENIX.Tests
         {
             var connection = DBConnectionHandler.Create("127.0.0.1", 5432, "elmenix", "elmenix", database).GetDBConn();
             // Unpooled, so that no connection outlives the databases that setup.sh recreates.
-            connection.ConnectionString += "pooling=false;";
+            connection.ConnectionString += ";pooling=false";
             return connection;
         }
 

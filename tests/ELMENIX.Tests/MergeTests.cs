@@ -59,6 +59,17 @@ namespace ELMENIX.Tests
         }
 
         [Fact]
+        public void PasswordWithSemicolonAndEqualsSignConnects()
+        {
+            Merge.Databases();
+            Merge.Execute("elsanor", "ALTER ROLE elmenix PASSWORD 'elm;en=ix'");
+
+            var result = Merge.Run("EAPPostgresDataPwd", "elm;en=ix");
+
+            Assert.Equal(0, result.Item1);
+        }
+
+        [Fact]
         public void LinkToARoleNbwsLacksEndsWithExitCode3AndStillWritesTheRoleIndexes()
         {
             Merge.Databases("INSERT INTO role2virtualfunction (id, roleid, virtualfunctionid) VALUES (7, 99, 2)");

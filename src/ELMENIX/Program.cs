@@ -237,6 +237,7 @@ namespace ELMENIX
             //record new id
             int roleid = 31;
             int userid = 5;
+            bool completed = false;
 
             try
             {
@@ -368,6 +369,7 @@ namespace ELMENIX
                 elsanor.ap_role2virtualfunction.InsertAllOnSubmit(newRoles2Functions);
                 elsanor.SubmitChanges();
                 Echo("Build role to function successfully.");
+                completed = true;
             }
             catch (Exception ex)
             {
@@ -377,18 +379,21 @@ namespace ELMENIX
             }
             finally
             {
-                Echo(@"RoleID index:" + userid);
-                userid++;
-                // The [roleindex] placeholder receives one more than the id of the last role
-                // copied, which the loop left in userid. Example: if the last role id is 12, the
-                // script gets 13. With no roles, it gets 6 from the starting value of 5.
-                WriteDBIndex(create_elsanor_user_trigger, @"[roleindex]", userid);
-                Echo(@"Role2FunctionID index:" + roleid);
-                roleid++;
-                // The [role2functionindex] placeholder receives one more than the id of the last
-                // role-to-function link added, which is held in roleid. This runs in the finally
-                // block, so the script is updated even when the import throws.
-                WriteDBIndex(create_elsanor_user_trigger, @"[role2functionindex]", roleid);
+                if (completed)
+                {
+                    Echo(@"RoleID index:" + userid);
+                    userid++;
+                    // The [roleindex] placeholder receives one more than the id of the last role
+                    // copied, which the loop left in userid. Example: if the last role id is 12, the
+                    // script gets 13. With no roles, it gets 6 from the starting value of 5.
+                    WriteDBIndex(create_elsanor_user_trigger, @"[roleindex]", userid);
+                    Echo(@"Role2FunctionID index:" + roleid);
+                    roleid++;
+                    // The [role2functionindex] placeholder receives one more than the id of the last
+                    // role-to-function link added, which is held in roleid. This runs only after the
+                    // import completes, so a failed run leaves the placeholders in place.
+                    WriteDBIndex(create_elsanor_user_trigger, @"[role2functionindex]", roleid);
+                }
             }
         }
 
@@ -404,6 +409,7 @@ namespace ELMENIX
             //record new id
             int user2roleid = 1;
             int userid = 2;
+            bool completed = false;
 
             try
             {
@@ -504,6 +510,7 @@ namespace ELMENIX
                         elsanor.SubmitChanges();
                         Echo("Step3.e:reset admin user pwd finished.");
                     }
+                    completed = true;
                 }
             }
             catch (Exception ex)
@@ -514,16 +521,19 @@ namespace ELMENIX
             }
             finally
             {
-                Echo(@"UserID index:" + userid);
-                userid++;
-                // The [userindex] placeholder gets one more than the last copied user id, or 3
-                // when no users were copied.
-                WriteDBIndex(create_elsanor_user_trigger, @"[userindex]", userid);
-                Echo(@"User2RoleID index:" + user2roleid);
-                user2roleid++;
-                // The [user2roleindex] placeholder gets one more than the last link id seen, or 2
-                // when there are none.
-                WriteDBIndex(create_elsanor_user_trigger, @"[user2roleindex]", user2roleid);
+                if (completed)
+                {
+                    Echo(@"UserID index:" + userid);
+                    userid++;
+                    // The [userindex] placeholder gets one more than the last copied user id, or 3
+                    // when no users were copied.
+                    WriteDBIndex(create_elsanor_user_trigger, @"[userindex]", userid);
+                    Echo(@"User2RoleID index:" + user2roleid);
+                    user2roleid++;
+                    // The [user2roleindex] placeholder gets one more than the last link id seen, or 2
+                    // when there are none.
+                    WriteDBIndex(create_elsanor_user_trigger, @"[user2roleindex]", user2roleid);
+                }
             }
         }
 

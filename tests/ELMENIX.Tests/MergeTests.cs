@@ -70,7 +70,7 @@ namespace ELMENIX.Tests
         }
 
         [Fact]
-        public void LinkToARoleNbwsLacksEndsWithExitCode3AndStillWritesTheRoleIndexes()
+        public void LinkToARoleNbwsLacksEndsWithExitCode3AndLeavesTheRoleIndexesUnwritten()
         {
             Merge.Databases("INSERT INTO role2virtualfunction (id, roleid, virtualfunctionid) VALUES (7, 99, 2)");
 
@@ -78,8 +78,8 @@ namespace ELMENIX.Tests
 
             Assert.Equal(3, result.Item1);
             Assert.Contains("Result:ImportRoleError", result.Item2);
-            Assert.Contains("setval('role_id_seq', 6, false)", Merge.Script);
-            Assert.Contains("setval('role2virtualfunction_id_seq', 13, false)", Merge.Script);
+            Assert.Contains("setval('role_id_seq', [roleindex], false)", Merge.Script);
+            Assert.Contains("setval('role2virtualfunction_id_seq', [role2functionindex], false)", Merge.Script);
             Assert.Empty(Merge.Rows("elsanor", "SELECT id FROM role2virtualfunction"));
         }
 
@@ -92,6 +92,7 @@ namespace ELMENIX.Tests
 
             Assert.Equal(4, result.Item1);
             Assert.Contains("Result:ImportUserError", result.Item2);
+            Assert.Contains("setval('user_id_seq', [userindex], false)", Merge.Script);
         }
 
         [Fact]

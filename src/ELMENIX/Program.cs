@@ -235,8 +235,8 @@ namespace ELMENIX
             elsanor = GetELSANORLinqEntity();
 
             //record new id
-            int roleid = 31;
-            int userid = 5;
+            int role2functionid = 31;
+            int roleid = 5;
             bool completed = false;
 
             try
@@ -272,7 +272,7 @@ namespace ELMENIX
 
                     nbclicroles.Add(r);
 
-                    userid = item.id;
+                    roleid = item.id;
                 }
 
                 // A fresh context is used for each batch of inserts, so entities tracked by
@@ -320,7 +320,7 @@ namespace ELMENIX
                     r2f.virtualfunctionid = item.virtualfunctionid;
                     newRoles2Functions.Add(r2f);
 
-                    roleid = item.id;
+                    role2functionid = item.id;
                 }
 
                 //3.c.1 admin & poweruser角色是没有Change Management相关的权限的
@@ -333,11 +333,12 @@ namespace ELMENIX
 
                 // Max throws on an empty list. So at least one role-to-function link must have
                 // survived the mapping above. The extra links get ids starting at the old maximum
-                // plus 2, because maxroleid is raised here and again by the pre-increment below.
-                int maxroleid = newRoles2Functions.Max(a => a.id);
-                Echo(@"Max Role ID:" + maxroleid);
-                maxroleid++;
-                Echo(@"Max Role ID:" + maxroleid);
+                // plus 2, because maxrole2functionid is raised here and again by the pre-increment
+                // below.
+                int maxrole2functionid = newRoles2Functions.Max(a => a.id);
+                Echo(@"Max Role ID:" + maxrole2functionid);
+                maxrole2functionid++;
+                Echo(@"Max Role ID:" + maxrole2functionid);
                 foreach (var role in tempRoles)
                 {
                     foreach (var vf in tempFunctions)
@@ -345,14 +346,14 @@ namespace ELMENIX
                         ap_role2virtualfunction r2f = new ap_role2virtualfunction();
                         // With a maximum of 40, the first extra link gets id 42. Up to four links
                         // are added: two roles times two functions.
-                        r2f.id = ++maxroleid;
+                        r2f.id = ++maxrole2functionid;
                         Echo(string.Format("id:{2},roleid:{0},functionid:{1}", role.id, vf.id, r2f.id));
                         r2f.roleid = role.id;
                         r2f.virtualfunctionid = vf.id;
 
                         newRoles2Functions.Add(r2f);
 
-                        roleid = r2f.id;
+                        role2functionid = r2f.id;
                     }
 
                 }
@@ -381,18 +382,18 @@ namespace ELMENIX
             {
                 if (completed)
                 {
-                    Echo(@"RoleID index:" + userid);
-                    userid++;
-                    // The [roleindex] placeholder receives one more than the id of the last role
-                    // copied, which the loop left in userid. Example: if the last role id is 12, the
-                    // script gets 13. With no roles, it gets 6 from the starting value of 5.
-                    WriteDBIndex(create_elsanor_user_trigger, @"[roleindex]", userid);
-                    Echo(@"Role2FunctionID index:" + roleid);
+                    Echo(@"RoleID index:" + roleid);
                     roleid++;
+                    // The [roleindex] placeholder receives one more than the id of the last role
+                    // copied, which the loop left in roleid. Example: if the last role id is 12, the
+                    // script gets 13. With no roles, it gets 6 from the starting value of 5.
+                    WriteDBIndex(create_elsanor_user_trigger, @"[roleindex]", roleid);
+                    Echo(@"Role2FunctionID index:" + role2functionid);
+                    role2functionid++;
                     // The [role2functionindex] placeholder receives one more than the id of the last
-                    // role-to-function link added, which is held in roleid. This runs only after the
-                    // import completes, so a failed run leaves the placeholders in place.
-                    WriteDBIndex(create_elsanor_user_trigger, @"[role2functionindex]", roleid);
+                    // role-to-function link added, which is held in role2functionid. This runs only
+                    // after the import completes, so a failed run leaves the placeholders in place.
+                    WriteDBIndex(create_elsanor_user_trigger, @"[role2functionindex]", role2functionid);
                 }
             }
         }
@@ -477,9 +478,9 @@ namespace ELMENIX
                     Echo(@"Step3.d:Start build user to role");
                     // User-role links are copied with their original ids and are not filtered.
                     // Links for users not copied above are inserted as well.
-                    var roles = nbws.ap_user2role.ToList();
+                    var user2roles = nbws.ap_user2role.ToList();
                     List<ap_user2role> u2rlist = new List<ap_user2role>();
-                    foreach (var item in roles)
+                    foreach (var item in user2roles)
                     {
                         Echo(string.Format("userid:{0},roleid:{1}", item.userid, item.roleid));
 

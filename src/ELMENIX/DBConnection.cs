@@ -37,13 +37,12 @@ namespace ELMENIX
             csb["password"] = dbPwd;
             csb["database"] = dbName;
             csb["commandtimeout"] = 600;
-            String sStr = csb.ConnectionString;
 
             string sDBConMethodName = "Npgsql";
             string sDBConn = "Npgsql.NpgsqlConnection";
             // Throws if the Npgsql assembly cannot be found at run time.
             Assembly ass = Assembly.Load(sDBConMethodName);
-            return new DBConnection { sDbStr = sStr, ass = ass, sDbConnMethod = sDBConn};
+            return new DBConnection { sDbStr = csb.ConnectionString, ass = ass, sDbConnMethod = sDBConn};
         }
     }
 }

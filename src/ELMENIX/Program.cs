@@ -159,8 +159,7 @@ namespace ELMENIX
         /// </summary>
         static IDbConnection GetDBConnection(string dbName)
         {
-            var db_conn = DBConnectionHandler.Create(IP, Port, DBUserID, DBUserPwd, dbName).GetDBConn();
-            return db_conn;
+            return DBConnectionHandler.Create(IP, Port, DBUserID, DBUserPwd, dbName).GetDBConn();
         }
 
         /// <summary>
@@ -170,9 +169,7 @@ namespace ELMENIX
         {
             Echo("Create a database(elsanor) connection object");
             // Deferred loading is turned off so that entities do not lazily query related tables.
-            ap_elsanor db = new ap_elsanor(GetDBConnection("elsanor")) { DeferredLoadingEnabled = false };
-
-            return db;
+            return new ap_elsanor(GetDBConnection("elsanor")) { DeferredLoadingEnabled = false };
         }
 
         /// <summary>
@@ -181,9 +178,7 @@ namespace ELMENIX
         static Workspace.ap_nbws GetNBWSLinqEntity()
         {
             Echo("Create a database(nbws) connection object");
-            Workspace.ap_nbws db = new Workspace.ap_nbws(GetDBConnection("nbws")){ DeferredLoadingEnabled = false};
-
-            return db;
+            return new Workspace.ap_nbws(GetDBConnection("nbws")){ DeferredLoadingEnabled = false};
         }
 
         /// <summary>

@@ -439,10 +439,10 @@ namespace ELMENIX
                         // The nullable nbws dates are copied only when present. Otherwise the
                         // elsanor defaults stay.
                         if (item.validdate != null)
-                            u.validdate = Convert.ToDateTime(item.validdate);
+                            u.validdate = item.validdate;
 
                         if (item.validtime != null)
-                            u.validtime = Convert.ToDateTime(item.validtime);
+                            u.validtime = item.validtime;
 
                         u.wsver = item.wsver;
 

@@ -318,7 +318,7 @@ namespace ELMENIX
                     role2functionid = item.id;
                 }
 
-                //3.c.1 admin & poweruser角色是没有Change Management相关的权限的
+                //admin & poweruser角色是没有Change Management相关的权限的
                 //    这里特殊处理下，将定义变更，执行变更两个权限授权给他
                 Echo(@"add role admin/powerd function Define Change Management/Execute Change Management");
                 // This query runs on the context created after the role insert, so it sees the

@@ -232,7 +232,6 @@ namespace ELMENIX
             //record new id
             int role2functionid = 31;
             int roleid = 5;
-            bool completed = false;
 
             try
             {
@@ -365,7 +364,6 @@ namespace ELMENIX
                 elsanor.ap_role2virtualfunction.InsertAllOnSubmit(newRoles2Functions);
                 elsanor.SubmitChanges();
                 Echo("Build role to function successfully.");
-                completed = true;
             }
             catch (Exception ex)
             {
@@ -373,24 +371,18 @@ namespace ELMENIX
                 ErrMessage = @"Failed to Import Role";
                 throw ex;
             }
-            finally
-            {
-                if (completed)
-                {
-                    Echo(@"RoleID index:" + roleid);
-                    roleid++;
-                    // The [roleindex] placeholder receives one more than the id of the last role
-                    // copied, which the loop left in roleid. Example: if the last role id is 12, the
-                    // script gets 13. With no roles, it gets 6 from the starting value of 5.
-                    WriteDBIndex(create_elsanor_user_trigger, @"[roleindex]", roleid);
-                    Echo(@"Role2FunctionID index:" + role2functionid);
-                    role2functionid++;
-                    // The [role2functionindex] placeholder receives one more than the id of the last
-                    // role-to-function link added, which is held in role2functionid. This runs only
-                    // after the import completes, so a failed run leaves the placeholders in place.
-                    WriteDBIndex(create_elsanor_user_trigger, @"[role2functionindex]", role2functionid);
-                }
-            }
+            Echo(@"RoleID index:" + roleid);
+            roleid++;
+            // The [roleindex] placeholder receives one more than the id of the last role
+            // copied, which the loop left in roleid. Example: if the last role id is 12, the
+            // script gets 13. With no roles, it gets 6 from the starting value of 5.
+            WriteDBIndex(create_elsanor_user_trigger, @"[roleindex]", roleid);
+            Echo(@"Role2FunctionID index:" + role2functionid);
+            role2functionid++;
+            // The [role2functionindex] placeholder receives one more than the id of the last
+            // role-to-function link added, which is held in role2functionid. The catch above
+            // rethrows, so this runs only after the import completes.
+            WriteDBIndex(create_elsanor_user_trigger, @"[role2functionindex]", role2functionid);
         }
 
         static void ImportUserTableAndBuildUser2Role()
@@ -405,7 +397,6 @@ namespace ELMENIX
             //record new id
             int user2roleid = 1;
             int userid = 2;
-            bool completed = false;
 
             try
             {
@@ -506,7 +497,6 @@ namespace ELMENIX
                         elsanor.SubmitChanges();
                         Echo("Step3.e:reset admin user pwd finished.");
                     }
-                    completed = true;
                 }
             }
             catch (Exception ex)
@@ -515,22 +505,16 @@ namespace ELMENIX
                 ErrMessage = @"Failed to Import User.";
                 throw ex;
             }
-            finally
-            {
-                if (completed)
-                {
-                    Echo(@"UserID index:" + userid);
-                    userid++;
-                    // The [userindex] placeholder gets one more than the last copied user id, or 3
-                    // when no users were copied.
-                    WriteDBIndex(create_elsanor_user_trigger, @"[userindex]", userid);
-                    Echo(@"User2RoleID index:" + user2roleid);
-                    user2roleid++;
-                    // The [user2roleindex] placeholder gets one more than the last link id seen, or 2
-                    // when there are none.
-                    WriteDBIndex(create_elsanor_user_trigger, @"[user2roleindex]", user2roleid);
-                }
-            }
+            Echo(@"UserID index:" + userid);
+            userid++;
+            // The [userindex] placeholder gets one more than the last copied user id, or 3
+            // when no users were copied.
+            WriteDBIndex(create_elsanor_user_trigger, @"[userindex]", userid);
+            Echo(@"User2RoleID index:" + user2roleid);
+            user2roleid++;
+            // The [user2roleindex] placeholder gets one more than the last link id seen, or 2
+            // when there are none.
+            WriteDBIndex(create_elsanor_user_trigger, @"[user2roleindex]", user2roleid);
         }
 
 

@@ -69,12 +69,11 @@ namespace Workspace
 		}
 		
 		/// <summary>
-		/// XmlIgnore leaves this key out of serialized XML, so a row rebuilt from XML has
-		/// interfaceid 0 until a setting is assigned.
+		/// This key is kept in serialized XML, so a row rebuilt from XML still points to its
+		/// interface setting.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="interfaceid", Storage="_interfaceid", AutoSync=AutoSync.Never, DbType="integer(32,0)", IsPrimaryKey=false, CanBeNull=false)]
 		[global::System.Diagnostics.DebuggerNonUserCode()]
-		[global::System.Xml.Serialization.XmlIgnore()]
 		public int interfaceid
 		{
 			get
